@@ -349,6 +349,8 @@ namespace weishi
         //程序结束
         private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Mono's Application.Exit leaves the tray icon to its finalizer, which hangs the exit.
+            ico_托盘.Visible = false;
             Application.Exit();
         }
         //程序开始时间
