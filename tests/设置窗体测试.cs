@@ -46,6 +46,7 @@ namespace weishi.Tests
             走();
             Assert.Equal("30", 全局变量.工作时间值);
             Assert.False(全局变量.是否智能计时);
+            Assert.Equal(1800, 取<ProgressBar>(主窗口, "进度条").Maximum);
         }
 
         [Fact]
