@@ -18,13 +18,14 @@ namespace weishi
             System.Threading.Mutex mt = new System.Threading.Mutex(true,"yanjingweishi", out ret);
             if (ret)//打开程序后，保证只有一个进程运行
             {
-                // The mutex is released at once, but the mt object keeps it alive while Main runs.
+                // The mutex is released at once; GC.KeepAlive below keeps its handle open while Main runs.
                 mt.ReleaseMutex();//释放当前进程，然后打开我们自行的进程
 
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
 
                 Application.Run(new 启动窗口());//启动窗体
+                GC.KeepAlive(mt);
             }
             else//在使用资源时，进行上锁
             {

@@ -37,7 +37,7 @@ namespace weishi
             // Both values are milliseconds since boot. A failed call returns 0, which the timer
             // treats as recent input, so the second is counted as work.
             if (!GetLastInputInfo(ref vLastInputInfo)) return 0; else
-                return Environment.TickCount - (long)vLastInputInfo.dwTime;
+                return (uint)Environment.TickCount - vLastInputInfo.dwTime;
         }
         #endregion
         #region 是否全屏
@@ -288,9 +288,9 @@ namespace weishi
             {
                 if (System.Convert.ToInt32(全局变量.工作时间值) > 0)
                 {
-                    // Only the minutes part of the elapsed time is compared. With a 45-minute
+                    // Whole minutes of the elapsed time are compared. With a 45-minute
                     // interval the warning comes during minute 44, one minute before the lock.
-                    if ((System.Convert.ToInt32(全局变量.优化分) + 1) == System.Convert.ToInt32(全局变量.工作时间值) && 全局变量.TiXing == false)
+                    if ((全局变量.时 * 60 + 全局变量.分 + 1) == System.Convert.ToInt32(全局变量.工作时间值) && 全局变量.TiXing == false)
                     {
                         if (全局变量.TiXing == false)
                         {
@@ -308,7 +308,7 @@ namespace weishi
                 {
                     // Uses >= rather than ==, so a lock is still opened if the exact minute was
                     // skipped. The null check keeps it to one window.
-                    if (System.Convert.ToInt32(全局变量.优化分) >= System.Convert.ToInt32(全局变量.工作时间值) && 全局变量.锁屏界面 == false)
+                    if (全局变量.时 * 60 + 全局变量.分 >= System.Convert.ToInt32(全局变量.工作时间值) && 全局变量.锁屏界面 == false)
                     {
                         if (suoping == null)
                         {

@@ -45,7 +45,9 @@ int GetLastInputInfo(LASTINPUTINFO *plii)
     if (!d || !(info = XScreenSaverAllocInfo()))
         return 0;
     XScreenSaverQueryInfo(d, DefaultRootWindow(d), info);
-    clock_gettime(CLOCK_MONOTONIC, &now);
+    /* Mono's Environment.TickCount reads the coarse clock; the same clock keeps dwTime at or
+       before it, as Windows' one tick count does. */
+    clock_gettime(CLOCK_MONOTONIC_COARSE, &now);
     plii->dwTime = (uint32_t)((uint64_t)now.tv_sec * 1000 + now.tv_nsec / 1000000 - info->idle);
     XFree(info);
     return 1;

@@ -20,7 +20,7 @@ namespace weishi.Tests
         protected 窗口测试()
         {
             全局变量.启动时长 = 0;
-            全局变量.优化分 = "00";
+            全局变量.时 = 全局变量.分 = 0;
             全局变量.TiXing = false;
             全局变量.锁屏界面 = false;
             全局变量.是否启用休息计划 = false;
