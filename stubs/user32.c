@@ -1,6 +1,6 @@
 /*
  * Stand-in for Windows' user32.dll, built as libuser32.so: answers the seven user32 calls
- * of src/____.cs from the X server (Xvfb here), so that smart counting, the full-screen
+ * of src/启动窗口.cs from the X server (Xvfb here), so that smart counting, the full-screen
  * pause and dragging the desktop window run under Mono. Mono finds it for "user32.dll"
  * through LD_LIBRARY_PATH.
  * Build: gcc -shared -fPIC -o libuser32.so user32.c -lX11 -lXss
