@@ -8,9 +8,9 @@ namespace weishi
 
     {
        /// <summary>
-       /// Full path of the config file next to the executable, not the directory itself.
+       /// Full path of the config file next to the executable.
        /// </summary>
-       public static string 取运行目录 = AppDomain.CurrentDomain.BaseDirectory + "peizhi.xml";
+       public static string 配置文件路径 = AppDomain.CurrentDomain.BaseDirectory + "peizhi.xml";
         /// <summary>
         /// Work time counted in seconds. Setting it to 0 restarts the interval and releases the
         /// lock.

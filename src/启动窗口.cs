@@ -188,7 +188,7 @@ namespace weishi
 
             // Runs on every tick, so changes written to the XML file take effect within a second.
             // Any parse failure stops the timer and all counting.
-            if (System.IO.File.Exists(全局变量.取运行目录))
+            if (System.IO.File.Exists(全局变量.配置文件路径))
             {
                 try
                 {

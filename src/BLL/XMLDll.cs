@@ -9,7 +9,7 @@ namespace weishi.BLL
         /// The settings file always sits in the program's base directory, not the working
         /// directory.
         /// </summary>
-        public static string 取运行目录 = AppDomain.CurrentDomain.BaseDirectory + "peizhi.xml";
+        public static string 配置文件路径 = AppDomain.CurrentDomain.BaseDirectory + "peizhi.xml";
         private string z_当前版本 = "V5.0.0.3";
 
         public string b_版本获取()
@@ -27,7 +27,7 @@ namespace weishi.BLL
             // External DTDs and entities are not resolved when the file is loaded.
             xmlDoc.XmlResolver = null;
             //读文件
-            xmlDoc.Load(取运行目录);        //xml文件路径
+            xmlDoc.Load(配置文件路径);        //xml文件路径
             XmlNode xn = xmlDoc.SelectSingleNode("设置");//根节点
             // A missing root or element makes this null, so the next line throws; a missing file
             // already throws in Load.
@@ -44,12 +44,12 @@ namespace weishi.BLL
         {   XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
             //读文件
-            xmlDoc.Load(取运行目录);        //xml文件路径
+            xmlDoc.Load(配置文件路径);        //xml文件路径
             XmlNode xn = xmlDoc.SelectSingleNode("设置");//根节点
             // Each write reloads and rewrites the whole file, so only the named element changes.
             XmlNode n = xn.SelectSingleNode(name);//获取设置下需要修改的节点
                 n.InnerText = zhi;//需要修改的值
-            xmlDoc.Save(取运行目录);
+            xmlDoc.Save(配置文件路径);
         }
         public  void Csz()
         {
@@ -93,7 +93,7 @@ namespace weishi.BLL
             ns = xdoc.CreateElement("锁屏风格");  
             ns.InnerText = "半透明";
             Root.AppendChild(ns);
-            xdoc.Save(取运行目录);
+            xdoc.Save(配置文件路径);
         }
     }
 }
