@@ -344,7 +344,7 @@ namespace weishi
         }
         private void 设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            YunConifg();
+            YunConfig();
         }
         //程序结束
         private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -458,7 +458,7 @@ namespace weishi
 
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            YunConifg();
+            YunConfig();
         }
 
         private void 显示ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -496,19 +496,19 @@ namespace weishi
 
         private void 设置ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            YunConifg();
+            YunConfig();
         }
       
-        private void YunConifg()
+        private void YunConfig()
         {
             // "假" means no settings window is open. This keeps a second one from being created.
             if (全局变量.设置窗口是否运行 == "假")
             {
-                设置窗体 leida = new 设置窗体();
-                leida.s1 += new ChangeFormColor(s_s1);
-                leida.s2 += new ChangeFormColor(s_s2);
-                leida.s3 += new ChangeFormColor(s_s3);
-                leida.Show();
+                设置窗体 shezhi = new 设置窗体();
+                shezhi.s1 += new ChangeFormColor(s_s1);
+                shezhi.s2 += new ChangeFormColor(s_s2);
+                shezhi.s3 += new ChangeFormColor(s_s3);
+                shezhi.Show();
             }
         }
     }

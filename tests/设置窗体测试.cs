@@ -9,7 +9,7 @@ namespace weishi.Tests
     {
         private 设置窗体 打开设置()
         {
-            调用(主窗口, "YunConifg");
+            调用(主窗口, "YunConfig");
             return Assert.Single(打开的<设置窗体>());
         }
 
@@ -17,7 +17,7 @@ namespace weishi.Tests
         public void 只打开一个设置窗口_关闭时发出s1后可再打开()
         {
             设置窗体 第一个 = 打开设置();
-            调用(主窗口, "YunConifg");
+            调用(主窗口, "YunConfig");
             Assert.Single(打开的<设置窗体>());
             Assert.Equal("真", 全局变量.设置窗口是否运行);
 
