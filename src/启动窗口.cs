@@ -142,17 +142,17 @@ namespace weishi
             距离休息时间.BackColor = System.Drawing.Color.Transparent;
             距离休息时间.BringToFront();
         }
-        private void s_s1(bool t1)
+        private void 设置窗体_窗口关闭(bool t1)
         {
             ico_托盘.ShowBalloonTip(3, "提示", "系统仍在运行！\n如要打开，请点击图标", ToolTipIcon.Info);
         }
 
-        private void s_s2(bool t1)
+        private void 设置窗体_设置已保存(bool t1)
         {
             ico_托盘.ShowBalloonTip(3, "提示", "设置保存成功！", ToolTipIcon.Info);
         }
 
-        private void s_s3(bool t1)
+        private void 设置窗体_开机启动已改变(bool t1)
         {
             if (全局变量.是否开机启动 == false)
             {
@@ -505,9 +505,9 @@ namespace weishi
             if (全局变量.设置窗口是否运行 == "假")
             {
                 设置窗体 shezhi = new 设置窗体();
-                shezhi.s1 += new ChangeFormColor(s_s1);
-                shezhi.s2 += new ChangeFormColor(s_s2);
-                shezhi.s3 += new ChangeFormColor(s_s3);
+                shezhi.窗口关闭 += new ChangeFormColor(设置窗体_窗口关闭);
+                shezhi.设置已保存 += new ChangeFormColor(设置窗体_设置已保存);
+                shezhi.开机启动已改变 += new ChangeFormColor(设置窗体_开机启动已改变);
                 shezhi.Show();
             }
         }

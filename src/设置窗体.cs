@@ -6,7 +6,7 @@ using weishi.BLL;
 namespace weishi
 {
     /// <summary>
-    /// 设置窗体的通知：s1 窗口关闭，s2 设置已保存，s3 开机启动已改变。
+    /// 设置窗体的通知：窗口关闭、设置已保存、开机启动已改变。
     /// </summary>
     public delegate void ChangeFormColor(bool t1);
 
@@ -15,9 +15,9 @@ namespace weishi
     /// </summary>
     public partial class 设置窗体 : Form
     {
-        public event ChangeFormColor s1;
-        public event ChangeFormColor s2;
-        public event ChangeFormColor s3;
+        public event ChangeFormColor 窗口关闭;
+        public event ChangeFormColor 设置已保存;
+        public event ChangeFormColor 开机启动已改变;
 
         private const string 启动项 = @"Software\Microsoft\Windows\CurrentVersion\Run";
         private const string 启动项名称 = "weishi";
@@ -68,7 +68,7 @@ namespace weishi
             dll.Xie("是否强制休息", chk_是否强制休息.Checked.ToString().ToLower());
             dll.Xie("显示桌面工作时间", chk_显示桌面工作时间.Checked.ToString().ToLower());
             dll.Xie("锁屏风格", cmb_锁屏风格.Text);
-            if (s2 != null) s2(true);
+            if (设置已保存 != null) 设置已保存(true);
         }
 
         //开机启动：写入或删除注册表启动项
@@ -81,8 +81,8 @@ namespace weishi
                 else
                     run.DeleteValue(启动项名称, false);
             }
-            // s3 words its notice from the old state, so it is raised before the state changes.
-            if (s3 != null) s3(true);
+            // 开机启动已改变 words its notice from the old state, so it is raised before the state changes.
+            if (开机启动已改变 != null) 开机启动已改变(true);
             全局变量.是否开机启动 = !全局变量.是否开机启动;
             显示开机启动();
         }
@@ -90,7 +90,7 @@ namespace weishi
         private void 设置窗体_FormClosed(object sender, FormClosedEventArgs e)
         {
             全局变量.设置窗口是否运行 = "假";
-            if (s1 != null) s1(true);
+            if (窗口关闭 != null) 窗口关闭(true);
         }
     }
 }

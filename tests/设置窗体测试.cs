@@ -14,33 +14,33 @@ namespace weishi.Tests
         }
 
         [Fact]
-        public void 只打开一个设置窗口_关闭时发出s1后可再打开()
+        public void 只打开一个设置窗口_关闭时发出窗口关闭后可再打开()
         {
             设置窗体 第一个 = 打开设置();
             调用(主窗口, "YunConfig");
             Assert.Single(打开的<设置窗体>());
             Assert.Equal("真", 全局变量.设置窗口是否运行);
 
-            bool s1 = false;
-            第一个.s1 += t => s1 = true;
+            bool 已关闭 = false;
+            第一个.窗口关闭 += t => 已关闭 = true;
             第一个.Close();
-            Assert.True(s1);
+            Assert.True(已关闭);
             Assert.Equal("假", 全局变量.设置窗口是否运行);
             Assert.NotSame(第一个, 打开设置());
         }
 
         [Fact]
-        public void 保存写入配置并发出s2_下个节拍读入新值()
+        public void 保存写入配置并发出设置已保存_下个节拍读入新值()
         {
             走();
             设置窗体 窗口 = 打开设置();
             Assert.Equal(45, 取<NumericUpDown>(窗口, "num_工作间隔").Value);
-            bool s2 = false;
-            窗口.s2 += t => s2 = true;
+            bool 已保存 = false;
+            窗口.设置已保存 += t => 已保存 = true;
             取<NumericUpDown>(窗口, "num_工作间隔").Value = 30;
             取<CheckBox>(窗口, "chk_是否智能计时").Checked = false;
             取<Button>(窗口, "btn_保存").PerformClick();
-            Assert.True(s2);
+            Assert.True(已保存);
             Assert.Equal("30", new XMLDll().DU("工作间隔"));
 
             走();
@@ -50,21 +50,21 @@ namespace weishi.Tests
         }
 
         [Fact]
-        public void 开机启动写入和删除Run项_每次发出s3()
+        public void 开机启动写入和删除Run项_每次发出开机启动已改变()
         {
             const string 启动项 = @"Software\Microsoft\Windows\CurrentVersion\Run";
             Registry.CurrentUser.CreateSubKey(启动项).DeleteValue("weishi", false);
             设置窗体 窗口 = 打开设置();
             Assert.False(全局变量.是否开机启动);
-            int s3 = 0;
-            窗口.s3 += t => s3++;
+            int 改变次数 = 0;
+            窗口.开机启动已改变 += t => 改变次数++;
 
             取<Button>(窗口, "btn_开机启动").PerformClick();
             Assert.Equal(Application.ExecutablePath, Registry.CurrentUser.OpenSubKey(启动项).GetValue("weishi"));
             Assert.True(全局变量.是否开机启动);
             取<Button>(窗口, "btn_开机启动").PerformClick();
             Assert.Null(Registry.CurrentUser.OpenSubKey(启动项).GetValue("weishi"));
-            Assert.Equal(2, s3);
+            Assert.Equal(2, 改变次数);
         }
     }
 }
