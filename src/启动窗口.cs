@@ -230,7 +230,7 @@ namespace weishi
                 TimeDll timedll = new TimeDll();
                 // d and g are compared as minutes of the day. For example, with a 22:30 shutdown g
                 // is 1350, the warning fires at d = 1349 and the shutdown at d = 1350.
-                int d = timedll.Szf(System.Convert.ToInt32(DateTime.Now.Hour.ToString())) + System.Convert.ToInt32(DateTime.Now.Minute.ToString());
+                int d = timedll.Szf(DateTime.Now.Hour) + DateTime.Now.Minute;
                 int g = (System.Convert.ToInt32(全局变量.关机时) * 60 + System.Convert.ToInt32(全局变量.关机分));
                 if (d + 1 == g)
                 {
@@ -262,20 +262,19 @@ namespace weishi
         void zhuanhuan1()
         {
             TimeDll dll = new TimeDll();
-            dll.Shi(全局变量.启动时长);
             全局变量.时 = dll.Shi(全局变量.启动时长);
             全局变量.分 = dll.Fen(全局变量.启动时长);
             全局变量.秒 = dll.Miao(全局变量.启动时长);
             // Pads to two digits for the label, for example 7 becomes "07".
             if (全局变量.秒 < 10)
             {
-                全局变量.优化秒 = System.Convert.ToString("0" + 全局变量.秒);
+                全局变量.优化秒 = "0" + 全局变量.秒;
             }
             else
                 全局变量.优化秒 = System.Convert.ToString(全局变量.秒);
             if (全局变量.分 < 10)
             {
-                全局变量.优化分 = System.Convert.ToString("0" + 全局变量.分);
+                全局变量.优化分 = "0" + 全局变量.分;
             }
             else
                 全局变量.优化分 = System.Convert.ToString(全局变量.分);
@@ -432,13 +431,13 @@ namespace weishi
             // Releasing the mouse capture and then sending SC_MOVE + HTCAPTION lets the user drag
             // this borderless window by its body.
             ReleaseCapture();
-            SendMessage(this.Handle,weishi.启动窗口.WM_SYSCOMMAND, weishi.启动窗口.SC_MOVE + weishi.启动窗口.HTCAPTION, 0);
+            SendMessage(this.Handle,WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
 
         private void 距离休息时间_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
-            SendMessage(this.Handle, weishi.启动窗口.WM_SYSCOMMAND, weishi.启动窗口.SC_MOVE + weishi.启动窗口.HTCAPTION, 0);
+            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
 
 
